@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +25,23 @@ namespace PortfólioEngCompWelsano_Form.Testes
 
         public static void Aba(Form janela, string tabControl, string aba) =>
             ((TabControl)Controle(janela, tabControl)).SelectedTab = (TabPage)Controle(janela, aba);
+
+        // Clica no botão e fecha o aviso que ele abrir; devolve o título do aviso, ou null se não houve
+        public static string Clicar(Form janela, string botao)
+        {
+            string aviso = null;
+            EventHandler fechar = (s, e) =>
+            {
+                Form aberta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != janela);
+                if (aberta == null) return;
+                aviso = aberta.Text;
+                aberta.Close();
+            };
+            Application.Idle += fechar;
+            try { ((Button)Controle(janela, botao)).PerformClick(); }
+            finally { Application.Idle -= fechar; }
+            return aviso;
+        }
 
         // Dispara o KeyPress da caixa como o teclado o faz; devolve se a tecla foi aceita
         public static bool Aceita(TextBox caixa, char tecla)

@@ -7,14 +7,14 @@ namespace PortfólioEngCompWelsano_Form.Testes
 {
     public class TestesCalculoMalha
     {
-        static string[] Calcular(string aba, string malhas, string[] caixas, string[] valores, string[] resultados)
+        static string[] Calcular(string aba, string malhas, string[] caixas, string[] valores, string[] resultados, string aviso = null)
         {
             using (Frm_Calculo_Malha janela = Janela.Abrir<Frm_Calculo_Malha>())
             {
                 Janela.Aba(janela, "tabCalculoMalha", aba);
                 for (int i = 0; i < caixas.Length; i++)
                     Janela.Controle(janela, "Tb_" + malhas + "_Digite" + caixas[i]).Text = valores[i];
-                ((Button)Janela.Controle(janela, "Bt_Calcular_" + malhas)).PerformClick();
+                Assert.Equal(aviso, Janela.Clicar(janela, "Bt_Calcular_" + malhas));
                 return resultados.Select(r => Janela.Controle(janela, "Label_Calculo" + malhas + "_Resultado" + r).Text).ToArray();
             }
         }
@@ -44,6 +44,17 @@ namespace PortfólioEngCompWelsano_Form.Testes
             Assert.Equal(new[] { "1,27 A", "-1,64 A", "1,27 V", "-3,27 V", "8,73 V" },
                 Calcular("tabCalculo_Duas_Malhas", "DuasMalhas", new[] { "V1", "V2", "R1", "R2", "R3" }, new[] { "10", "12", "1", "2", "3" },
                     new[] { "I1", "I2", "Vr1", "Vr2", "Vr3" }));
+        }
+
+        // Caixa só com vírgula ou vazia: o botão avisa e não muda os resultados
+        [Fact]
+        public void Malhas_ComCaixaSemNumeroAvisam()
+        {
+            Assert.Equal(new[] { "", "", "" },
+                Calcular("tabCalculo_Uma_Malha", "UmaMalha", new[] { "V", "R1", "R2" }, new[] { "12", ",", "15" }, new[] { "I", "Vr1", "Vr2" }, "Valor inválido"));
+            Assert.Equal(new[] { "", "", "", "", "" },
+                Calcular("tabCalculo_Duas_Malhas", "DuasMalhas", new[] { "V1", "V2", "R1", "R2" }, new[] { "10", "12", "1", "2" },
+                    new[] { "I1", "I2", "Vr1", "Vr2", "Vr3" }, "Valor inválido"));
         }
 
         [Fact]

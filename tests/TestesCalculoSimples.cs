@@ -34,6 +34,23 @@ namespace PortfólioEngCompWelsano_Form.Testes
             }
         }
 
+        // Caixa vazia ou só com vírgula: o botão avisa e não muda o resultado
+        [Theory]
+        [InlineData("Potencia", "Tb_Potencia_Digite_Tensao", ",")]
+        [InlineData("Resistencia", "Tb_Resistencia_Digite_Tensao", "")]
+        [InlineData("Tensao", "Tb_Tensao_Digite_Corrente", "")]
+        [InlineData("Corrente", "Tb_Corrente_Digite_Tensao", "")]
+        public void Aba_ComCaixaSemNumeroAvisa(string aba, string caixa, string valor)
+        {
+            using (Frm_Calculo_Simples janela = Janela.Abrir<Frm_Calculo_Simples>())
+            {
+                Janela.Aba(janela, "tabOpcao", "tab" + aba);
+                Janela.Controle(janela, caixa).Text = valor;
+                Assert.Equal("Valor inválido", Janela.Clicar(janela, "Bt_Calcular_" + aba));
+                Assert.Equal("", Janela.Controle(janela, "Label_Resultado_" + aba).Text);
+            }
+        }
+
         [Fact]
         public void SomenteNumeros_DeixaPassarSoNumerosVirgulaEControle()
         {
