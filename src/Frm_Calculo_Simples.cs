@@ -18,7 +18,7 @@ namespace PortfólioEngCompWelsano_Form
         {
             if (!Char.IsNumber(e.KeyChar))
             {
-                if (e.KeyChar != (char)13 && e.KeyChar != (char)8 && e.KeyChar != (char)',')
+                if (e.KeyChar != (char)13 && e.KeyChar != (char)8 && e.KeyChar != ',')
                 {
                     e.Handled = true;
                 }
